@@ -1,0 +1,7 @@
+namespace RenleMex.Dto
+{
+    public class AffiliateDto
+    {
+        public int AffiliateNumber { get; set; }
+    }
+}

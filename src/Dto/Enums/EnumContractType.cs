@@ -1,0 +1,10 @@
+using System.ComponentModel;
+
+namespace RenleMex.Dto.Enums
+{
+    public enum EnumContractType
+    {
+        [Description("PRESTAMO")]
+        PRESTAMO = 1
+    }
+}

@@ -1,0 +1,6 @@
+namespace RenleMex.Dto.Validations
+{
+    public class ValidationAssembly
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace RenleMex.Dto
+{
+    public class CardOperatorDto
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RenleMex.Dto
+{
+    public class CategoryDto
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RenleMex.Dto
+{
+    public class CityDto
+    {
+        public int Id { get; set; }
+    }
+}

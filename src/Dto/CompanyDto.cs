@@ -1,0 +1,7 @@
+namespace RenleMex.Dto
+{
+    public class CompanyDto
+    {
+        public int Id { get; set; }
+    }
+}

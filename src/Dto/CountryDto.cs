@@ -1,0 +1,7 @@
+namespace RenleMex.Dto
+{
+    public class CountryDto
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RenleMex.Dto
+{
+    public class MaritalStatusDto
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RenleMex.Dto
+{
+    public class ProvinceDto
+    {
+        public int Id { get; set; }
+    }
+}

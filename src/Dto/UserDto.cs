@@ -1,0 +1,7 @@
+namespace RenleMex.Dto
+{
+    public class UserDto
+    {
+        public long Id { get; set; }
+    }
+}

@@ -8,6 +8,7 @@ namespace RenleMex.Dto.Tests
     {
         [Theory]
         [InlineData(EnumEstados.VALIDADO, "Validado")]
+        [InlineData(EnumEstados.ERROR, "Error")]
         [InlineData(PermissionTypes.Method, "Method")]
         [InlineData((EnumMarketing)7, "7")]
         public void GetDescription_GivesDescriptionElseNameElseNumber(Enum value, string expected)

@@ -13,6 +13,6 @@ namespace RenleMex.Dto.Enums
         [Description("Cerrado")]
         CERRADO = 3,
         [Description("Error")]
-        ERROR = 3
+        ERROR = 4
     }
 }
